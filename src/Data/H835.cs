@@ -1,0 +1,14 @@
+namespace Calvirix.Hipaa.Data.H835
+{
+  public class C835
+  {
+  }
+
+  public class ClaimPmtGroup
+  {
+  }
+
+  public class ClaimPmt
+  {
+  }
+}
