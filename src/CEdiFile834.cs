@@ -42,15 +42,14 @@ namespace Calvirix.Hipaa.ViewerSub
             if (SegmentIDs[i] == "NM1")
             {
               string[] parts = Segments[i].Split(DeDelimiter);
-              // Any other NM1 qualifier right after INS throws; a segment with fewer than five
-              // elements throws IndexOutOfRangeException.
+              // Any other NM1 qualifier right after INS throws.
               if (parts[1]=="IL" || parts[1] == "74")
               {
                 Member834 m = new Member834 
                 { 
                   Parent834=null,
                   Member=null,
-                  First=parts[4],
+                  First=parts.Length > 4 ? parts[4] : "",
                   Last=parts[3]
                 };
                 Members.Add(m);
