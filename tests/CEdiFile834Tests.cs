@@ -32,7 +32,8 @@ public class CEdiFile834Tests
     CEdiFile834 edi = Read("NM1|P5|2|ACME\nINS|Y|18\nREF|0F|1\nNM1|IL|1|DOE|JOHN\nNM1|31|1\n"
       + "INS|N|01\nNM1|74|1|ROE|JANE\nINS|N|19\nNM1|IL|1|CHER\nIEA|1|1\n");
     Assert.Equal('|', edi.DeDelimiter);
-    Assert.Equal(new[] { "ISA", "NM1", "INS", "REF", "NM1", "NM1", "INS", "NM1", "INS", "NM1", "IEA" }, edi.SegmentIDs);
+    Assert.Equal(new[] { "ISA", "NM1", "INS", "REF", "NM1", "NM1", "INS", "NM1", "INS", "NM1", "IEA" },
+      edi.SegmentIDs);
     Assert.Equal(new[] { "DOE, JOHN", "ROE, JANE", "CHER, " }, Names(edi));
   }
 
