@@ -15,12 +15,10 @@ namespace Calvirix.Hipaa.ViewerSub
     public CEdiFile834(string file) : base(file)
     {
       SegmentIDs = new List<string>();
-      char deDelimiter = DeDelimiter;
       for (int i = 0; i < Segments.Count; i++)
       {
         // A segment with no element delimiter gives -1, and Substring then throws.
-        int index = Segments[i].IndexOf(deDelimiter);
-        SegmentIDs.Add(Segments[i].Substring(0, index));
+        SegmentIDs.Add(Segments[i].Substring(0, Segments[i].IndexOf(DeDelimiter)));
       }
       GetAllMembers();
     }
