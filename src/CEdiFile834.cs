@@ -43,15 +43,14 @@ namespace Calvirix.Hipaa.ViewerSub
               // Any other NM1 qualifier right after INS throws.
               if (parts[1]=="IL" || parts[1] == "74")
               {
-                Member834 m = new Member834 
-                { 
+                Members.Add(new Member834
+                {
                   Parent834=null,
                   Member=null,
                   First=parts.Length > 4 ? parts[4] : "",
                   Last=parts[3]
-                };
-                Members.Add(m);
-                  code = 0;
+                });
+                code = 0;
               }
               else
                 throw new System.Exception("Excpecting correct member name NM1 segment");
